@@ -31,10 +31,11 @@ namespace MILAVO.Tests
         static SearchMails Dialog(int listIndex, params string[] contacts)
         {
             File.WriteAllText(BrowserLog, "");
-            Contact[] list = contacts.Select(c => new Contact { DisplayName = c.Split(',')[0] }).ToArray();
-            for (int i = 0; i < contacts.Length; i++)
-                if (contacts[i].Contains(","))
-                    list[i].EmailAddresses.Add(new EmailAddress { Address = contacts[i].Split(',')[1] });
+            Contact[] list = contacts.Select(c => c.Split(',')).Select(parts => new Contact
+            {
+                DisplayName = parts[0],
+                EmailAddresses = parts.Skip(1).Select(a => new EmailAddress { Address = a }).ToList()
+            }).ToArray();
             return new SearchMails(list, listIndex) { strMessageBoxCaption = "Mail Archive" };
         }
 
