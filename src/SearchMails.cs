@@ -40,7 +40,7 @@ namespace MILAVO
         {
             InitializeComponent();
             int iCount = 0;
-            string strEmailAddress, strDisplayName;
+            string strEmailAddress;
             ListViewItem lsItemUser;
             string[] strTypeArray;
 
@@ -75,7 +75,6 @@ namespace MILAVO
                             // addresses throws here and is skipped by the inner catch, so one bad
                             // contact does not stop the rest.
                             strEmailAddress = MailboxesAdmin[iCount].EmailAddresses[0].Address;
-                            strDisplayName = strEmailAddress;
                             lsItemUser = new ListViewItem();
 
                             strTypeArray = strEmailAddress.Split(',');

@@ -12,7 +12,6 @@ namespace MILAVO
             DialogResult result;
 
             String[] arrEmailAddresses;
-            String strEmailAddress;
             ListViewItem lsItemUser;
             String[] strTypeArray;
 
@@ -33,9 +32,8 @@ namespace MILAVO
                         _arrDisplayNames.Clear();
                         foreach (String strType in arrEmailAddresses)
                         {
-                            strEmailAddress = strType;
                             lsItemUser = new ListViewItem();
-                            strTypeArray = strEmailAddress.Split(',');
+                            strTypeArray = strType.Split(',');
                             if (strTypeArray.Length == 2)
                             {
                                 _arrDisplayNames.Add(strTypeArray[0]);
@@ -51,7 +49,7 @@ namespace MILAVO
                     }
                     catch (Exception e1)
                     {
-                        DialogResult dr = MessageBox.Show(e1.Message, strMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(e1.Message, strMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
@@ -68,8 +66,7 @@ namespace MILAVO
                 }
                 else
                     MessageBox.Show("No mailbox account has been detected via the CSV file. The manual information required to fill out this form will now be displayed in the help file. \"Chapter 13 I am not able to find my list of mailbox users in the mail archive verification process to allow me to select\"", "Warning Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                ProcessStartInfo sInfo = new ProcessStartInfo("http://support.example/mailarchive/HelpFAQ");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo("http://support.example/mailarchive/HelpFAQ"));
                 // Returning keeps the current tab so the user can pick another file.
                 return;
             }
@@ -79,8 +76,7 @@ namespace MILAVO
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             String strMessageVerifyClose = "Closing this window will now abort this action. Please note that the action will be carried out till the last step. You have to manually delete the backup of archived files that you have created in a specific path, if you want to stop now. There may be archived files that have been successfully archived prior to clicking this button. Do you want to close this window now?";
-            MessageBoxButtons messageBoxButtons = MessageBoxButtons.YesNo;
-            DialogResult result = MessageBox.Show(strMessageVerifyClose, strMessageBoxCaption, messageBoxButtons, MessageBoxIcon.Question);
+            DialogResult result = MessageBox.Show(strMessageVerifyClose, strMessageBoxCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
                 // Close does not set DialogResult, so the caller must read iButtonPressed; it is
@@ -117,8 +113,7 @@ namespace MILAVO
                     strMessageVerifyDelete = "Minimum one file has to be selected for the import.";
                 else
                     strMessageVerifyDelete = "Minimum one mail account has to be selected for the search.";
-                MessageBoxButtons messageBoxButtons = MessageBoxButtons.OK;
-                MessageBox.Show(strMessageVerifyDelete, strMessageBoxCaption, messageBoxButtons, MessageBoxIcon.Exclamation);
+                MessageBox.Show(strMessageVerifyDelete, strMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
         private void checkBoxSelectAll_CheckedChanged(object sender, EventArgs e)
@@ -161,14 +156,13 @@ namespace MILAVO
             {
                 if ((iListViewSelectedIndex == 23) || (iListViewSelectedIndex == 24))
                 {
-                    DialogResult dr = MessageBox.Show("No files or mailbox accounts have been detected via the vendor software generated XML files. Please check the space to ensure that space has available memory. Otherwise, alternatively you can use the manual information required to fill out this form will now be displayed in the help file. \"Chapter 13 I am not able to find my list of mailbox users in the mail archive verification process to allow me to select\"", "Warning Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("No files or mailbox accounts have been detected via the vendor software generated XML files. Please check the space to ensure that space has available memory. Otherwise, alternatively you can use the manual information required to fill out this form will now be displayed in the help file. \"Chapter 13 I am not able to find my list of mailbox users in the mail archive verification process to allow me to select\"", "Warning Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    DialogResult dr = MessageBox.Show("No mailbox accounts have been detected via the vendor software generated XML files. The manual information required to fill out this form will now be displayed in the help file. \"Chapter 13 I am not able to find my list of mailbox users in the mail archive verification process to allow me to select\"", "Warning Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("No mailbox accounts have been detected via the vendor software generated XML files. The manual information required to fill out this form will now be displayed in the help file. \"Chapter 13 I am not able to find my list of mailbox users in the mail archive verification process to allow me to select\"", "Warning Notification", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                ProcessStartInfo sInfo = new ProcessStartInfo("http://support.example/mailarchive/HelpFAQ");
-                Process.Start(sInfo);
+                Process.Start(new ProcessStartInfo("http://support.example/mailarchive/HelpFAQ"));
             }
         }
     }
