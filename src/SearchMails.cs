@@ -7,8 +7,7 @@ namespace MILAVO
     public partial class SearchMails : Form
     {
         /// <summary>
-        /// Unused in the shown code; the chosen account is read from the checked list items
-        /// instead.
+        /// Not read anywhere; the chosen accounts are read from the checked list items instead.
         /// </summary>
         private int _iSelectedUser;
         private System.Threading.Thread _threadWorker;
@@ -42,7 +41,7 @@ namespace MILAVO
             int iCount = 0;
             string strEmailAddress;
             ListViewItem lsItemUser;
-            string[] strTypeArray;
+            string[] strFieldArray;
 
             #region Switching Search Notes Mailbox or Archive Mailbox
             try
@@ -77,11 +76,11 @@ namespace MILAVO
                             strEmailAddress = MailboxesAdmin[iCount].EmailAddresses[0].Address;
                             lsItemUser = new ListViewItem();
 
-                            strTypeArray = strEmailAddress.Split(',');
-                            _arrMAPIIDs.Add(strTypeArray[0]);
+                            strFieldArray = strEmailAddress.Split(',');
+                            _arrMAPIIDs.Add(strFieldArray[0]);
                             _arrDisplayNames.Add(MailboxesAdmin[iCount].DisplayName);
                             lsItemUser.Text = MailboxesAdmin[iCount].DisplayName;
-                            lsItemUser.SubItems.Add(strTypeArray[0]);
+                            lsItemUser.SubItems.Add(strFieldArray[0]);
                             // Contains compares item references, so a freshly built item is never
                             // found and duplicates are still added; this keeps the list aligned
                             // with the parallel arrays.

@@ -11,9 +11,9 @@ namespace MILAVO
         {
             DialogResult result;
 
-            String[] arrEmailAddresses;
+            String[] arrCsvLines;
             ListViewItem lsItemUser;
-            String[] strTypeArray;
+            String[] strFieldArray;
 
             try
             {
@@ -26,20 +26,20 @@ namespace MILAVO
                     {
                         // The whole file is read before the list is cleared, so an unreadable file
                         // keeps the old list and arrays intact and only shows the error.
-                        arrEmailAddresses = File.ReadAllLines(textBoxFilePath.Text);
+                        arrCsvLines = File.ReadAllLines(textBoxFilePath.Text);
                         listViewUsers.Items.Clear();
                         _arrMAPIIDs.Clear();
                         _arrDisplayNames.Clear();
-                        foreach (String strType in arrEmailAddresses)
+                        foreach (String strLine in arrCsvLines)
                         {
                             lsItemUser = new ListViewItem();
-                            strTypeArray = strType.Split(',');
-                            if (strTypeArray.Length == 2)
+                            strFieldArray = strLine.Split(',');
+                            if (strFieldArray.Length == 2)
                             {
-                                _arrDisplayNames.Add(strTypeArray[0]);
-                                _arrMAPIIDs.Add(strTypeArray[1]);
-                                lsItemUser.Text = strTypeArray[0];
-                                lsItemUser.SubItems.Add(strTypeArray[1]);
+                                _arrDisplayNames.Add(strFieldArray[0]);
+                                _arrMAPIIDs.Add(strFieldArray[1]);
+                                lsItemUser.Text = strFieldArray[0];
+                                lsItemUser.SubItems.Add(strFieldArray[1]);
                                 if (!listViewUsers.Items.Contains(lsItemUser))
                                 {
                                     listViewUsers.Items.Add(lsItemUser).ImageIndex = 2;
@@ -108,12 +108,12 @@ namespace MILAVO
             }
             else
             {
-                String strMessageVerifyDelete = string.Empty;
+                String strMessageSelectionRequired = string.Empty;
                 if ((iListViewSelectedIndex == 23) || (iListViewSelectedIndex == 24))
-                    strMessageVerifyDelete = "Minimum one file has to be selected for the import.";
+                    strMessageSelectionRequired = "Minimum one file has to be selected for the import.";
                 else
-                    strMessageVerifyDelete = "Minimum one mail account has to be selected for the search.";
-                MessageBox.Show(strMessageVerifyDelete, strMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    strMessageSelectionRequired = "Minimum one mail account has to be selected for the search.";
+                MessageBox.Show(strMessageSelectionRequired, strMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
         private void checkBoxSelectAll_CheckedChanged(object sender, EventArgs e)
